@@ -1,0 +1,5 @@
+using UnityEngine;
+
+public class GlobalPlayerData {
+	public static GameObject Player1Prefab;
+}

@@ -1,0 +1,3 @@
+public class GlobalScripts {
+	public static bool checkonfail, checkonsuccess;
+}

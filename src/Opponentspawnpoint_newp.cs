@@ -1,0 +1,5 @@
+using UnityEngine;
+
+public class Opponentspawnpoint_newp : MonoBehaviour {
+	public static bool isGameOver;
+}
