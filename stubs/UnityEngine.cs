@@ -27,7 +27,7 @@ namespace UnityEngine {
 
 	public class Component : Object {
 		public GameObject gameObject;
-		public Transform transform;
+		public Transform transform => gameObject.transform;
 		public T GetComponent<T>() => gameObject.GetComponent<T>();
 	}
 
@@ -75,7 +75,7 @@ namespace UnityEngine {
 
 		public T AddComponent<T>() where T : Component, new()
 		{
-			T component = new T { gameObject = this, name = name, transform = transform };
+			T component = new T { gameObject = this, name = name };
 			components.Add(component);
 			Call(component, "Awake");
 			return component;
